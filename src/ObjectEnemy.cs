@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class ObjectEnemy : MonoBehaviour
+{
+
+    // Use this for initialization
+    void Start()
+    {
+    }
+    public void Die()
+    {
+        // Relies on a CameraIntroduce having run Awake; otherwise instantiate is null.
+        CameraIntroduce.instantiate.setTargetIntro(gameObject);
+    }
+}
