@@ -40,10 +40,10 @@ public class CameraIntroduce : MonoBehaviour
             Time.timeScale = 0.1f;
             cameraIntroObj.gameObject.transform.LookAt(target.transform);
 
-            StartCoroutine(wartingIntro());
+            StartCoroutine(waitingIntro());
         }
     }
-    IEnumerator wartingIntro()
+    IEnumerator waitingIntro()
     {
         // WaitForSeconds counts scaled time, so at the 0.1 time scale this wait lasts about 30
         // real seconds.
