@@ -3,14 +3,14 @@ using System.Collections;
 
 public class CameraIntroduce : MonoBehaviour
 {
-    public static CameraIntroduce instantiate;
+    public static CameraIntroduce instance;
     public CameraObjectIntro cameraIntroObj;
     public GameObject target;
     bool intro;
 
     private void Awake()
     {
-        instantiate = this;
+        instance = this;
     }
     void Start()
     {

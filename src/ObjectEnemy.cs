@@ -9,7 +9,7 @@ public class ObjectEnemy : MonoBehaviour
     }
     public void Die()
     {
-        // Relies on a CameraIntroduce having run Awake; otherwise instantiate is null.
-        CameraIntroduce.instantiate.setTargetIntro(gameObject);
+        // Relies on a CameraIntroduce having run Awake; otherwise instance is null.
+        CameraIntroduce.instance.setTargetIntro(gameObject);
     }
 }

@@ -26,7 +26,7 @@ public class CameraIntroduceTests
     [Fact]
     public void SceneStartsWithTheRigAndTheIntroCameraHidden()
     {
-        Assert.Same(introduce, CameraIntroduce.instantiate);
+        Assert.Same(introduce, CameraIntroduce.instance);
         Assert.False(camera.activeSelf);
     }
 
